@@ -1,0 +1,110 @@
+using System;
+using System.Collections;
+using System.Linq;
+using Google.Protobuf;
+using Google.Protobuf.Reflection;
+using Google.Protobuf.WellKnownTypes;
+using App.Grpc.Protobuf.Common.v1.DTO;
+using App.Grpc.Protobuf.SecuritySystem.v1;
+using App.Grpc.Protobuf.SecuritySystem.v1.DTO;
+using App.Grpc.Protobuf.securitysystem.v1;
+using App.Grpc.Protobuf.securitysystem.v1.DTO;
+using Xunit;
+
+namespace App.Grpc.Protobuf.Tests {
+
+  public class DescriptorTests {
+
+    public static TheoryData<System.Type> ServiceFiles => new TheoryData<System.Type> {
+      typeof(AmbulancereceiptV1Reflection),
+      typeof(ControlroomcontentV1Reflection),
+      typeof(DailyshiftV1Reflection),
+      typeof(IncidentreportV1Reflection),
+      typeof(MaterialgatepassV1Reflection),
+      typeof(SecurityriskassessmentV1Reflection),
+      typeof(SecurityshiftscheduleV1Reflection),
+      typeof(TemporaryPersonnelGatePassV1Reflection),
+    };
+
+    public static TheoryData<System.Type> DtoFiles => new TheoryData<System.Type> {
+      typeof(CommonDtosReflection),
+      typeof(AmbulancereceiptV1DtoReflection),
+      typeof(AuthorizedsignatureV1DtoReflection),
+      typeof(ControlroomcontentV1DtosReflection),
+      typeof(DailyshiftV1DtosReflection),
+      typeof(IncidentreportV1DtosReflection),
+      typeof(MaterialgatepassV1DtoReflection),
+      typeof(SecurityriskassessmentV1DtoReflection),
+      typeof(SecurityshiftscheduleV1DtosReflection),
+      typeof(TemporaryPersonnelGatePassV1DtosReflection),
+    };
+
+    internal static FileDescriptor Load(System.Type reflection) =>
+        (FileDescriptor) reflection.GetProperty("Descriptor").GetValue(null);
+
+    [Theory]
+    [MemberData(nameof(ServiceFiles))]
+    public void EveryMethodOfTheServiceResolvesToMessageClasses(System.Type reflection) {
+      var services = Load(reflection).Services;
+      Assert.NotEmpty(services);
+      foreach (var method in services.SelectMany(service => service.Methods)) {
+        foreach (var type in new[] { method.InputType, method.OutputType }) {
+          Assert.True(type.ClrType != null, $"{method.FullName}: {type.FullName} has no C# class");
+          Assert.NotNull(type.Parser);
+        }
+      }
+    }
+
+    [Theory]
+    [MemberData(nameof(DtoFiles))]
+    public void EveryFieldOfEveryMessageRoundTripsAlone(System.Type reflection) {
+      var messages = Load(reflection).MessageTypes;
+      Assert.NotEmpty(messages);
+      foreach (var message in messages) {
+        Assert.True(message.ClrType != null, $"{message.FullName} has no C# class");
+        foreach (var field in message.Fields.InFieldNumberOrder()) {
+          var where = $"{message.FullName}.{field.Name}";
+          var original = (IMessage) Activator.CreateInstance(message.ClrType);
+          Set(original, field);
+          var bytes = original.ToByteArray();
+          Assert.True(WireFormat.GetTagFieldNumber(new CodedInputStream(bytes).ReadTag()) == field.FieldNumber, where);
+          Assert.True(original.CalculateSize() == bytes.Length, where);
+          var parsed = message.Parser.ParseFrom(bytes);
+          Assert.True(original.Equals(parsed), where);
+          var json = JsonFormatter.Default.Format(parsed);
+          Assert.True(original.Equals(JsonParser.Default.Parse(json, message)), $"{where}: {json}");
+        }
+      }
+    }
+
+    static void Set(IMessage message, FieldDescriptor field) {
+      var value = field.Accessor.GetValue(message);
+      if (field.IsMap) {
+        ((IDictionary) value).Add(Sample(field.MessageType.FindFieldByNumber(1)), Sample(field.MessageType.FindFieldByNumber(2)));
+      } else if (field.IsRepeated) {
+        ((IList) value).Add(Sample(field));
+      } else {
+        field.Accessor.SetValue(message, Sample(field));
+      }
+    }
+
+    static object Sample(FieldDescriptor field) {
+      switch (field.FieldType) {
+        case FieldType.String: return "x";
+        case FieldType.Bool: return true;
+        case FieldType.Bytes: return ByteString.CopyFromUtf8("x");
+        case FieldType.Double: return 1.5d;
+        case FieldType.Float: return 1.5f;
+        case FieldType.Int64: case FieldType.SInt64: case FieldType.SFixed64: return 7L;
+        case FieldType.UInt64: case FieldType.Fixed64: return 7UL;
+        case FieldType.UInt32: case FieldType.Fixed32: return 7U;
+        case FieldType.Enum: return System.Enum.ToObject(field.EnumType.ClrType, 1);
+        case FieldType.Message:
+          return field.MessageType.File == WrappersReflection.Descriptor
+              ? Sample(field.MessageType.FindFieldByNumber(1))
+              : Activator.CreateInstance(field.MessageType.ClrType);
+        default: return 7;
+      }
+    }
+  }
+}
