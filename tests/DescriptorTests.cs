@@ -17,26 +17,36 @@ namespace App.Grpc.Protobuf.Tests {
 
     public static TheoryData<System.Type> ServiceFiles => new TheoryData<System.Type> {
       typeof(AmbulancereceiptV1Reflection),
+      typeof(ContractoridrequestV1Reflection),
       typeof(ControlroomcontentV1Reflection),
       typeof(DailyshiftV1Reflection),
       typeof(IncidentreportV1Reflection),
       typeof(MaterialgatepassV1Reflection),
       typeof(SecurityriskassessmentV1Reflection),
+      typeof(SecurityshiftlogV1Reflection),
       typeof(SecurityshiftscheduleV1Reflection),
+      typeof(SecurityshiftschedulelogV1Reflection),
       typeof(TemporaryPersonnelGatePassV1Reflection),
+      typeof(TemporarypersonnelgatepassV1Reflection),
+      typeof(VehicleentryrequestV1Reflection),
     };
 
     public static TheoryData<System.Type> DtoFiles => new TheoryData<System.Type> {
       typeof(CommonDtosReflection),
       typeof(AmbulancereceiptV1DtoReflection),
       typeof(AuthorizedsignatureV1DtoReflection),
+      typeof(ContractoridrequestV1DtoReflection),
       typeof(ControlroomcontentV1DtosReflection),
       typeof(DailyshiftV1DtosReflection),
       typeof(IncidentreportV1DtosReflection),
       typeof(MaterialgatepassV1DtoReflection),
       typeof(SecurityriskassessmentV1DtoReflection),
+      typeof(SecurityshiftlogV1DtosReflection),
       typeof(SecurityshiftscheduleV1DtosReflection),
+      typeof(SecurityshiftschedulelogV1DtosReflection),
       typeof(TemporaryPersonnelGatePassV1DtosReflection),
+      typeof(TemporarypersonnelgatepassV1DtoReflection),
+      typeof(VehicleentryrequestV1DtosReflection),
     };
 
     internal static FileDescriptor Load(System.Type reflection) =>
@@ -75,6 +85,16 @@ namespace App.Grpc.Protobuf.Tests {
           Assert.True(original.Equals(JsonParser.Default.Parse(json, message)), $"{where}: {json}");
         }
       }
+    }
+
+    [Fact]
+    public void BothTemporaryPersonnelGatePassVersionsShareTheirMessageClasses() {
+      var older = TemporaryPersonnelGatePassV1Reflection.Descriptor.Services[0].FindMethodByName("Update");
+      var newer = TemporarypersonnelgatepassV1Reflection.Descriptor.Services[0].FindMethodByName("Update");
+
+      Assert.Equal(typeof(UpdateTemporaryPersonnelGatePassReqDto), older.InputType.ClrType);
+      Assert.Equal(older.InputType.ClrType, newer.InputType.ClrType);
+      Assert.Equal(older.OutputType.ClrType, newer.OutputType.ClrType);
     }
 
     static void Set(IMessage message, FieldDescriptor field) {
