@@ -152,18 +152,12 @@ namespace App.Grpc.Protobuf.Tests {
       switch (field.FieldType) {
         case FieldType.String: return "x";
         case FieldType.Bool: return true;
-        case FieldType.Bytes: return ByteString.CopyFromUtf8("x");
-        case FieldType.Double: return 1.5d;
-        case FieldType.Float: return 1.5f;
-        case FieldType.Int64: case FieldType.SInt64: case FieldType.SFixed64: return 7L;
-        case FieldType.UInt64: case FieldType.Fixed64: return 7UL;
-        case FieldType.UInt32: case FieldType.Fixed32: return 7U;
         case FieldType.Enum: return System.Enum.ToObject(field.EnumType.ClrType, 1);
         case FieldType.Message:
           return field.MessageType.File == WrappersReflection.Descriptor
               ? Sample(field.MessageType.FindFieldByNumber(1))
               : Activator.CreateInstance(field.MessageType.ClrType);
-        default: return 7;
+        default: return 7; // int32, the only other field type in protos/
       }
     }
   }
